@@ -1,4 +1,4 @@
-// Stand-ins for BepInEx and Unity: only what the plugin and the start use.
+// Stand-ins for BepInEx and Unity: only what is used.
 using System;
 
 namespace BepInEx
